@@ -5,6 +5,36 @@ namespace AllUnitsConverter
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills comboBox2 and comboBox3 with the units of the category chosen in comboBox1, in the
+        /// index order that the three conversion handlers test.
+        /// </summary>
+        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string[][] units = {
+                new string[] { "deg", "grad", "rad" },
+                new string[] { "acres", "hec", "Sqcm", "SqFt", "SqIn", "Sqkm", "Sqm", "SqMile", "Sqmm", "Sqyard" },
+                new string[] { "btu", "cal", "EV", "FP", "jou", "Kcal", "Kjou" },
+                new string[] { "Angs", "cm", "chain", "Fathom", "Ft", "hand", "In", "km", "link", "m", "micron", "Mile", "mm", "nm", "NauMile", "PICA", "rods", "span", "yard" },
+                new string[] { "btupermin", "FPpermin", "HP", "KW", "watt" },
+                new string[] { "atmosphere", "bar", "KPascal", "mmOfMercury", "Pascal", "PSI" },
+                new string[] { "degCel", "degFah", "Kelvin" },
+                new string[] { "day", "hr", "microsec", "millisec", "min", "sec", "week" },
+                new string[] { "cps", "fps", "kph", "knots", "mach", "mps", "Mph" },
+                new string[] { "cc", "cubicFeet", "cubicInch", "cubicMeter", "cubicYard", "FOunce_UK", "FOunce_US", "gallon_UK", "gallon_US", "Liter", "pint_UK", "pint_US", "quart_UK", "quart_US" },
+                new string[] { "carat", "centigram", "decigram", "dekagram", "gram", "hectogram", "kg", "long_ton", "mg", "ounce", "pound", "short_ton", "stone", "tonne" }
+            };
+            comboBox2.Items.Clear();
+            comboBox3.Items.Clear();
+            comboBox2.Items.AddRange(units[comboBox1.SelectedIndex]);
+            comboBox3.Items.AddRange(units[comboBox1.SelectedIndex]);
+        }
+
         /// <summary>
         /// Recomputes the result when comboBox3's SelectedIndex changes. Windows Forms also raises
         /// this event when the index is set from code. It reads textBox1 and the selections of
