@@ -62,6 +62,7 @@ namespace AllUnitsConverter
             // 
             // comboBox2
             // 
+            this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.FormattingEnabled = true;
             this.comboBox2.Location = new System.Drawing.Point(12, 45);
             this.comboBox2.Name = "comboBox2";
@@ -71,6 +72,7 @@ namespace AllUnitsConverter
             // 
             // comboBox3
             // 
+            this.comboBox3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox3.FormattingEnabled = true;
             this.comboBox3.Location = new System.Drawing.Point(197, 45);
             this.comboBox3.Name = "comboBox3";
