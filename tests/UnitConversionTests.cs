@@ -75,6 +75,38 @@ namespace Tests
         }
 
         [Fact]
+        public void TemperatureGivesNaNForNaNRatherThanAnEarlierResult()
+        {
+            Temperature.degCel2degFah("100");
+            Assert.Equal("NaN", Temperature.degCel2degFah("NaN"));
+            Temperature.degFah2Kelvin("32");
+            Assert.Equal("NaN", Temperature.degFah2Kelvin("NaN"));
+        }
+
+        [Fact]
+        public void FahrenheitToKelvinUsesFiveNinthsOnBothSidesOfZero()
+        {
+            Assert.Equal("273.15", Temperature.degFah2Kelvin("32"));
+            Assert.Equal("233.15", Temperature.degFah2Kelvin("-40"));
+        }
+
+        [Fact]
+        public void ConcurrentCallsEachConvertTheirOwnValue()
+        {
+            string one = Energy.btu2cal("1"), two = Energy.btu2cal("2");
+            int wrong = 0;
+            ThreadStart run(string value, string expected) => () =>
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                for (int i = 0; i < 200000; i++)
+                    if (Energy.btu2cal(value) != expected) Interlocked.Increment(ref wrong);
+            };
+            Thread a = new Thread(run("1", one)), b = new Thread(run("2", two));
+            a.Start(); b.Start(); a.Join(); b.Join();
+            Assert.Equal(0, wrong);
+        }
+
+        [Fact]
         public void SameUnitCallReformatsRatherThanEchoes()
         {
             Assert.Equal("1000", Time.day2day("1e3"));

@@ -9,13 +9,13 @@ namespace Unit_Conversion
 	public class Angle
 	{
 		/// <summary>
-		/// Shared by every method, so concurrent calls from different threads can overwrite each
-		/// other's parsed value between TryParse and the multiplication.
+		/// Shared by every method, one copy per thread, so concurrent calls from different threads
+		/// cannot overwrite each other's parsed value between TryParse and the multiplication.
 		/// </summary>
-		static double input;
-		static string degvalue = null;
-		static string radvalue = null;
-		static string gradvalue = null;
+		[ThreadStatic] static double input;
+		[ThreadStatic] static string degvalue = null;
+		[ThreadStatic] static string radvalue = null;
+		[ThreadStatic] static string gradvalue = null;
 		private static string ErrorMsg = "Enter only Numeric Values";
 		//deg Conversion Formula
 		public static string deg2deg(string degvalue)

@@ -12,21 +12,21 @@ namespace Unit_Conversion
 		/// </summary>
         private static string ErrorMsg = "Enter only Numeric Values";
         /// <summary>
-        /// One shared field serves every method in this class; each call overwrites the value left
-        /// by the previous one.
+        /// One field per thread serves every method in this class; each call overwrites the value
+        /// left by the previous one on that thread.
         /// </summary>
-        private static double input;
+        [ThreadStatic] private static double input;
         /// <summary>
         /// These result fields are written by the conversion methods and read back at once for the
-        /// return, so a parallel call can change the value between the write and the read.
+        /// return; each thread has its own, so a parallel call cannot change the value in between.
         /// </summary>
-        private static string btuvalue;
-        private static string calvalue;
-        private static string EVvalue;
-        private static string FPvalue;
-        private static string jouvalue;
-        private static string Kcalvalue;
-        private static string Kjouvalue;
+        [ThreadStatic] private static string btuvalue;
+        [ThreadStatic] private static string calvalue;
+        [ThreadStatic] private static string EVvalue;
+        [ThreadStatic] private static string FPvalue;
+        [ThreadStatic] private static string jouvalue;
+        [ThreadStatic] private static string Kcalvalue;
+        [ThreadStatic] private static string Kjouvalue;
 
         /// <summary>
         /// "This method takes btuvalue as argument and returns btu2btu"

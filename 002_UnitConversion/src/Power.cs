@@ -9,15 +9,15 @@ namespace Unit_Conversion
 	{
 
 		/// <summary>
-		/// Static and shared by all methods, so calls running at the same time on different threads
-		/// are not isolated from one another.
+		/// Static and shared by all methods, one copy per thread, so calls running at the same time
+		/// on different threads are isolated from one another.
 		/// </summary>
-		static double input;
-		static string btuperminvalue = null;
-		static string FPperminvalue = null;
-		static string HPvalue = null;
-		static string KWvalue = null;
-		static string wattvalue = null;
+		[ThreadStatic] static double input;
+		[ThreadStatic] static string btuperminvalue = null;
+		[ThreadStatic] static string FPperminvalue = null;
+		[ThreadStatic] static string HPvalue = null;
+		[ThreadStatic] static string KWvalue = null;
+		[ThreadStatic] static string wattvalue = null;
 		private static string ErrorMsg = "Enter Only Numeric Values";
 
 		public static string btupermin2btupermin(string btuperminvalue)

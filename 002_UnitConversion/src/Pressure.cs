@@ -10,17 +10,17 @@ namespace Unit_Conversion
     public class Pressure
     {
         /// <summary>
-        /// Every method writes its parsed number here before multiplying. All calls share this one
-        /// field, so a call's result depends on no other call only while calls do not overlap.
+        /// Every method writes its parsed number here before multiplying. All calls on a thread
+        /// share this field, and each thread has its own, so overlapping calls do not mix.
         /// </summary>
-        private static double input;
+        [ThreadStatic] private static double input;
 
-        private static string atmospherevalue;
-        private static string barvalue;
-        private static string KPascalvalue;
-        private static string mmOfMercuryvalue;
-        private static string Pascalvalue;
-        private static string PSIvalue;
+        [ThreadStatic] private static string atmospherevalue;
+        [ThreadStatic] private static string barvalue;
+        [ThreadStatic] private static string KPascalvalue;
+        [ThreadStatic] private static string mmOfMercuryvalue;
+        [ThreadStatic] private static string Pascalvalue;
+        [ThreadStatic] private static string PSIvalue;
         /// <summary>
         /// This is returned as the result string itself, so callers get it in the same slot as a
         /// number.

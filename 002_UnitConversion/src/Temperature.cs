@@ -12,17 +12,17 @@ namespace Unit_Conversion
         /// </summary>
         private static string ErrorMsg = "Enter Only Numeric Values";
         /// <summary>
-        /// One shared field receives the parsed number for every method in this class, so each call
-        /// overwrites what the previous call left here.
+        /// One field per thread receives the parsed number for every method in this class, so each
+        /// call overwrites what the previous call on that thread left here.
         /// </summary>
-        private static double input;
+        [ThreadStatic] private static double input;
         /// <summary>
         /// Holds the last Celsius result; the identity methods never write it, because their
         /// parameter of the same name hides it.
         /// </summary>
-        private static string degCelvalue;
-        private static string degFahvalue;
-        private static string Kelvinvalue;
+        [ThreadStatic] private static string degCelvalue;
+        [ThreadStatic] private static string degFahvalue;
+        [ThreadStatic] private static string Kelvinvalue;
 
         /// <summary>
         /// "This method takes degCelvalue as argument and returns degCel2degCel"
@@ -57,7 +57,7 @@ namespace Unit_Conversion
             if (Double.TryParse(degCelvalue, out input))
             {
                 // This branch gives the same result the formula gives for 0. The three branches
-                // together cover every value TryParse can return except NaN.
+                // together cover every value TryParse can return, NaN in the last one.
                 if (input == 0)
                 {
                     degFahvalue = Convert.ToString(32);
@@ -66,12 +66,10 @@ namespace Unit_Conversion
                 {
                     degFahvalue = Convert.ToString(32 + input * 1.8);
                 }
-                else if (input > 0)
+                else
                 {
                     degFahvalue = Convert.ToString(32 + input * 1.8);
                 }
-                // The result comes from the shared field just set above, so it stays valid only
-                // while no other call runs in between.
                 return degFahvalue;
             }
             else
@@ -97,7 +95,7 @@ namespace Unit_Conversion
                 {
                     Kelvinvalue = Convert.ToString(273.15 + input * 1);
                 }
-                else if (input > 0)
+                else
                 {
                     Kelvinvalue = Convert.ToString(273.15 + input * 1);
                 }
@@ -128,7 +126,7 @@ namespace Unit_Conversion
                 {
                     degCelvalue = Convert.ToString(-17.77777777777778 + input * (0.5555555555555556));
                 }
-                else if (input > 0)
+                else
                 {
                     degCelvalue = Convert.ToString(-17.77777777777778 + input * (0.5555555555555556));
                 }
@@ -163,8 +161,7 @@ namespace Unit_Conversion
 			(string degFahvalue)
 		{
             // Kelvin = F * 5/9 + 255.3722..., the offset being 0 °F expressed in kelvin. For
-            // example, 32 gives about 273.15. The factor literal differs between the negative and
-            // positive branches below.
+            // example, 32 gives about 273.15.
             if (Double.TryParse(degFahvalue, out input))
             {
                 if (input == 0)
@@ -173,11 +170,11 @@ namespace Unit_Conversion
                 }
                 else if (input < 0)
                 {
-                    Kelvinvalue = Convert.ToString(255.3722222222222 + input * 0.5555555555555);
+                    Kelvinvalue = Convert.ToString(255.3722222222222 + input * 0.5555555555555556);
                 }
-                else if (input > 0)
+                else
                 {
-                    Kelvinvalue = Convert.ToString(255.3722222222222 + input * 0.5555555555556);
+                    Kelvinvalue = Convert.ToString(255.3722222222222 + input * 0.5555555555555556);
                 }
                 return Kelvinvalue;
             }
@@ -205,7 +202,7 @@ namespace Unit_Conversion
                 {
                     degCelvalue = Convert.ToString(-273.15 + input * 1);
                 }
-                else if (input > 0)
+                else
                 {
                     degCelvalue = Convert.ToString(-273.15 + input * 1);
                 }
@@ -235,7 +232,7 @@ namespace Unit_Conversion
                 {
                     degFahvalue = Convert.ToString(-459.67 + input * 1.8);
                 }
-                else if (input > 0)
+                else
                 {
                     degFahvalue = Convert.ToString(-459.67 + input * 1.8);
                 }

@@ -12,21 +12,21 @@ namespace Unit_Conversion
 		/// </summary>
         private static string ErrorMsg = "Enter Only Numeric Values";
         /// <summary>
-        /// One shared field serves every method in this class; concurrent calls overwrite each
-        /// other's parsed value.
+        /// One field per thread serves every method in this class, so concurrent calls cannot
+        /// overwrite each other's parsed value.
         /// </summary>
-        private static double input;
+        [ThreadStatic] private static double input;
         /// <summary>
         /// Each result field is written and then read back within the same method, so the returned
         /// value depends on no other call running in between.
         /// </summary>
-        private static string dayvalue;
-        private static string hrvalue;
-        private static string microsecvalue;
-        private static string millisecvalue;
-        private static string minvalue;
-        private static string secvalue;
-        private static string weekvalue;
+        [ThreadStatic] private static string dayvalue;
+        [ThreadStatic] private static string hrvalue;
+        [ThreadStatic] private static string microsecvalue;
+        [ThreadStatic] private static string millisecvalue;
+        [ThreadStatic] private static string minvalue;
+        [ThreadStatic] private static string secvalue;
+        [ThreadStatic] private static string weekvalue;
 
         /// <summary>
 		/// "This method takes dayvalue as argument and returns day2day"

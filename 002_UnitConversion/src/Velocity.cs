@@ -11,22 +11,22 @@ namespace Unit_Conversion
     public class Velocity
     {
         /// <summary>
-        /// Shared by every method. TryParse writes it on every call, and sets it to 0 when parsing
-        /// fails.
+        /// Shared by every method on a thread. TryParse writes it on every call, and sets it to 0
+        /// when parsing fails.
         /// </summary>
-        static double input;
+        [ThreadStatic] static double input;
         /// <summary>
-        /// The result fields below are class-wide. Each one keeps only the text of the last
-        /// conversion to that unit, whichever source unit it came from. The returned string is the
-        /// value to use.
+        /// The result fields below are class-wide, one copy per thread. Each one keeps only the
+        /// text of the last conversion to that unit, whichever source unit it came from. The
+        /// returned string is the value to use.
         /// </summary>
-        static string cpsvalue;
-        static string fpsvalue;
-        static string kphvalue;
-        static string knotsvalue;
-        static string machvalue;
-        static string mpsvalue;
-        static string Mphvalue;
+        [ThreadStatic] static string cpsvalue;
+        [ThreadStatic] static string fpsvalue;
+        [ThreadStatic] static string kphvalue;
+        [ThreadStatic] static string knotsvalue;
+        [ThreadStatic] static string machvalue;
+        [ThreadStatic] static string mpsvalue;
+        [ThreadStatic] static string Mphvalue;
         /// <summary>
         /// Returned whenever TryParse fails. That covers null, an empty string, blanks, text with
         /// letters, and numbers too large for a double.
