@@ -118,6 +118,24 @@ namespace Tests
         }
 
         [Fact]
+        public void StatusBarShowsTheChosenUnit()
+        {
+            ToolStripItem label = Find<StatusStrip>("statusStrip1").Items["toolStripStatusLabel3"];
+            Choose("Length", "m", "Ft");
+            Assert.Equal("Ft", label.Text);
+            Find<ComboBox>("comboBox2").SelectedItem = "km";
+            Assert.Equal("km", label.Text);
+        }
+
+        [Fact]
+        public void TemperatureShowsNaNForNaNRatherThanTheLastResult()
+        {
+            Choose("Temperature", "degCel", "degFah");
+            Type("100");
+            Assert.Equal("NaN", Type("NaN"));
+        }
+
+        [Fact]
         public void StatusBarShowsTheTypedText()
         {
             Type("12.5");

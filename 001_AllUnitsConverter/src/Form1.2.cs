@@ -22,7 +22,7 @@ namespace AllUnitsConverter
             // This runs before the category and empty-input checks, so the status label changes on
             // every source-unit change. That includes changes where nothing is converted because
             // the input is empty or an index matches no branch.
-            toolStripStatusLabel3.Text = comboBox2.SelectedText;
+            toolStripStatusLabel3.Text = comboBox2.Text;
 
             // The category branches run in this order: 0 Angle, 1 Area, 2 Energy, 3 Length, 4
             // Power, 5 Pressure, 6 Temperature, 7 Time, 8 Velocity, 9 Volume, 10 Weight_Mass. The

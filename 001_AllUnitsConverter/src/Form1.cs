@@ -47,9 +47,8 @@ namespace AllUnitsConverter
         {
             // The status label is set before any category or input check. So it changes on every
             // change of comboBox3's index, even when textBox1 is empty or comboBox1 matches none
-            // of the branches below. It copies comboBox3.SelectedText exactly as that property
-            // reports it.
-            toolStripStatusLabel3.Text = comboBox3.SelectedText;
+            // of the branches below. It shows the name of the chosen target unit.
+            toolStripStatusLabel3.Text = comboBox3.Text;
 
             // Category 0 goes to Angle. x and y use the same order: deg 0, grad 1, rad 2, giving a
             // 3 by 3 grid of nine cases. The same index names the same unit on both sides, as the

@@ -649,8 +649,8 @@ namespace AllUnitsConverter
 
     /// <summary>
     /// Temperature conversions add an offset as well as scaling, so zero does not map to zero. Each
-    /// method splits the parsed value into zero, negative and positive branches, and every branch
-    /// applies the same formula.
+    /// method splits the parsed value into zero, negative and positive branches, the last also
+    /// taking NaN, and every branch applies the same formula.
     /// </summary>
     public class Temperature 
     {
@@ -687,7 +687,7 @@ namespace AllUnitsConverter
                 { 
                     degFahvalue = Convert.ToString(32 + (input * 1.8)); 
                 } 
-                else if (input > 0) 
+                else 
                 { 
                     // Fahrenheit = 32 + Celsius × 1.8. For example, 100 °C gives 32 + 180 = 212
                     // °F, and -40 °C gives -40 °F.
@@ -706,7 +706,7 @@ namespace AllUnitsConverter
                 else if (input < 0) {
                     Kelvinvalue = Convert.ToString(273.15 + (input*1));
                 } 
-                else if (input > 0) {
+                else {
                     Kelvinvalue = Convert.ToString(273.15 + (input*1));
                 } return Kelvinvalue; 
             } 
@@ -718,7 +718,7 @@ namespace AllUnitsConverter
         /// 212 °F gives about 100 °C. Results carry double rounding, so values that should be exact
         /// can show trailing digits.
         /// </summary>
-        public static string degFah2degCel(string degFahvalue) { if (double.TryParse(degFahvalue, out input)) { if (input == 0) { degCelvalue = Convert.ToString(-17.77777777777778); } else if (input < 0){degCelvalue = Convert.ToString(-17.77777777777778 + (input * 0.5555555555555556)); } else if (input > 0){degCelvalue = Convert.ToString(-17.77777777777778 + (input * 0.5555555555555556)); } return degCelvalue; } else return ErrorMsg; }
+        public static string degFah2degCel(string degFahvalue) { if (double.TryParse(degFahvalue, out input)) { if (input == 0) { degCelvalue = Convert.ToString(-17.77777777777778); } else if (input < 0){degCelvalue = Convert.ToString(-17.77777777777778 + (input * 0.5555555555555556)); } else{degCelvalue = Convert.ToString(-17.77777777777778 + (input * 0.5555555555555556)); } return degCelvalue; } else return ErrorMsg; }
 
         public static string degFah2degFah(string degFahvalue)
         { 
@@ -740,14 +740,14 @@ namespace AllUnitsConverter
                 } 
                 else if (input < 0) 
                 { 
-                    Kelvinvalue = Convert.ToString(255.3722222222222 + (input * 0.5555555555555)); 
+                    Kelvinvalue = Convert.ToString(255.3722222222222 + (input * 0.5555555555555556)); 
                     
                 } 
-                else if (input > 0) 
+                else 
                 { 
                     // The slope is 5/9 kelvin per Fahrenheit degree, so 32 °F gives 255.372 +
                     // 17.778 ≈ 273.15 K.
-                    Kelvinvalue = Convert.ToString(255.3722222222222 + (input * 0.5555555555556)); 
+                    Kelvinvalue = Convert.ToString(255.3722222222222 + (input * 0.5555555555555556)); 
                 } 
                 // Every parsed value hits one of the three branches before this return, so the
                 // result reflects the current input.
@@ -769,7 +769,7 @@ namespace AllUnitsConverter
                     degCelvalue = Convert.ToString(-273.15 + (input*1));
                     
                 }
-                else if (input > 0)
+                else
                 {
                     // Celsius = Kelvin - 273.15, so 273.15 K gives 0 °C. Negative kelvin input is
                     // not rejected and simply gives values below -273.15 °C.
@@ -792,7 +792,7 @@ namespace AllUnitsConverter
                     degFahvalue = Convert.ToString(-459.67 + (input*1.8));
 
                 }
-                else if (input > 0)
+                else
                 {
                     // Fahrenheit = -459.67 + Kelvin × 1.8. For example, 273.15 K gives -459.67 +
                     // 491.67 = 32 °F.
