@@ -74,7 +74,7 @@ textBox2.Text= Angle.grad2grad(textBox1.Text);
 }
 if(source==1 && target==2 && !string.IsNullOrEmpty(textBox1.Text))
 {
-textBox2.Text= Angle.gradrad(textBox1.Text);
+textBox2.Text= Angle.grad2rad(textBox1.Text);
 
 }
 // Source 2 (rad). Example: comboBox3 at 0 runs Angle.rad2deg on the raw text.

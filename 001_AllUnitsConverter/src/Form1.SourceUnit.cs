@@ -35,7 +35,7 @@ namespace AllUnitsConverter
                 // In the Angle lists, index 0 is deg, 1 is grad and 2 is rad. The method names
                 // below follow that order, and the items in comboBox2 and comboBox3 must follow it
                 // too. Three units give 3 × 3 = 9 branches. For example, source 1 and target 2
-                // call the grad-to-rad method, and source 2 and target 0 call rad2deg.
+                // call grad2rad, and source 2 and target 0 call rad2deg.
                 int comboBox2Index = comboBox2.SelectedIndex;
                 // If either index is -1 or above 2, no branch below matches and the old result
                 // stays in textBox2.
@@ -60,7 +60,7 @@ namespace AllUnitsConverter
 
                 else if (comboBox2Index == 1 && comboBox3Index == 0 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.grad2deg(textBox1.Text); }
                 else if (comboBox2Index == 1 && comboBox3Index == 1 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.grad2grad(textBox1.Text); }
-                else if (comboBox2Index == 1 && comboBox3Index == 2 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.gradrad(textBox1.Text); }
+                else if (comboBox2Index == 1 && comboBox3Index == 2 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.grad2rad(textBox1.Text); }
 
                 else if (comboBox2Index == 2 && comboBox3Index == 0 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.rad2deg(textBox1.Text); }
                 else if (comboBox2Index == 2 && comboBox3Index == 1 && string.IsNullOrEmpty(textBox1.Text) == false) { textBox2.Text = Angle.rad2grad(textBox1.Text); }

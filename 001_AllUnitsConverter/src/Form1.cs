@@ -111,7 +111,7 @@ namespace AllUnitsConverter
                     }
                     if (x == 1 && y == 2 && !string.IsNullOrEmpty(textBox1.Text))
                     {
-                        textBox2.Text = Angle.gradrad(textBox1.Text);
+                        textBox2.Text = Angle.grad2rad(textBox1.Text);
                     }
                     // Row for source index 2, rad, the last one in Angle. With three units the
                     // largest valid index on either side is 2. A pair such as x = 2, y = 3 matches

@@ -626,7 +626,7 @@ namespace AllUnitsConverter
             else return ErrorMsg;
         }
 
-        public static string gradrad(string gradvalue)
+        public static string grad2rad(string gradvalue)
         {
             if (double.TryParse(gradvalue, out input))
             {
